@@ -19,14 +19,12 @@ public class handleAnimsEx : UnityEngine.MonoBehaviour
         GetComponent<UnityEngine.Animation>().Play("bucketOpen");
     }
 
-    /// <summary>
-    /// Plays no clip, so the sequence pauses here until bucketClose runs.
-    /// </summary>
     public virtual void bucketOpen()
     {
         sandParticleExc.SetActive(true);
         sandPlaneT.SetActive(true);
         sandPlaneT.GetComponent<UnityEngine.Animation>().Play("sandLoadAnimT");
+        GetComponent<UnityEngine.Animation>().Play("bucketClose");
     }
 
     public virtual void bucketClose()

@@ -1,0 +1,4 @@
+public class trailerLoad : UnityEngine.MonoBehaviour
+{
+    public bool loadingFinished;
+}
