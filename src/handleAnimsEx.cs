@@ -1,4 +1,3 @@
-[System.Serializable]
 public class handleAnimsEx : UnityEngine.MonoBehaviour
 {
     public UnityEngine.GameObject sandParticleExc;
